@@ -16,7 +16,7 @@ public class CombineEffect : UnityEngine.MonoBehaviour {
     }
 
     private void HandleCombineEffectEnd(Spine.TrackEntry entry) {
-        combineEffect.state.End -= this.HandleCombineEffectEnd;
+        combineEffect.state.Complete -= this.HandleCombineEffectEnd;
         UnityEngine.Object.Destroy(base.gameObject);
     }
 }

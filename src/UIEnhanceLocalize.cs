@@ -1,0 +1,2 @@
+public class UIEnhanceLocalize : UnityEngine.MonoBehaviour {
+}
