@@ -1,6 +1,7 @@
 var skeleton = new Spine.Unity.SkeletonAnimation();
 StartEffect(new CombineEffect(), "combineEffect", skeleton);
 skeleton.state.Update();
+skeleton.state.Update();
 var label = new UILabel();
 var flashWord = new FlashWordEffect();
 StartEffect(flashWord, "label", label);
